@@ -29,7 +29,7 @@ namespace VVVV.Hosting
 		static void Main(string[] args)
 		{
 			var node = new C2dRhodoneaNode();
-			var pins = node.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(ISpread<double>));
+			var pins = node.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(ISpread<double>)).ToList();
 			int n = 0, max = 0;
 			foreach (var pin in pins)
 			{
