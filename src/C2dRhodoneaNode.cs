@@ -37,7 +37,7 @@ namespace VVVV.Nodes
 		/// Filled in by MEF through the Import attribute.
 		/// </summary>
 		[Import()]
-		ILogger Flogger;
+		ILogger FLogger;
 
 		#endregion fields & pins
 
