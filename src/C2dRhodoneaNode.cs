@@ -48,12 +48,12 @@ namespace VVVV.Nodes
 		    FOutputX.SliceCount = SpreadMax;
 		    FOutputY.SliceCount = SpreadMax;
 
-		    for (int x = 0; x < SpreadMax; x++)
+		    for (int i = 0; i < SpreadMax; i++)
 		    {
                 // Polar rose r = A*sin(B*T) projected to X = r*cos(T); Y on the next line uses
                 // sin(T). Example: A=7, B=1, T=pi/2 gives r=7, X=0, Y=7.
-                FOutputX[x] = FInputA[x]*Math.Sin(FInputB[x]*FInputT[x])*Math.Cos(FInputT[x]);
-                FOutputY[x] = FInputA[x] * Math.Sin(FInputB[x] * FInputT[x]) * Math.Sin(FInputT[x]);
+                FOutputX[i] = FInputA[i]*Math.Sin(FInputB[i]*FInputT[i])*Math.Cos(FInputT[i]);
+                FOutputY[i] = FInputA[i] * Math.Sin(FInputB[i] * FInputT[i]) * Math.Sin(FInputT[i]);
             }
 		}
 	}
